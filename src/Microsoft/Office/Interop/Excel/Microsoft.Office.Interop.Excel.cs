@@ -443,6 +443,12 @@ namespace Microsoft.Office.Interop.Excel {
     
     [ComImport()]
     [TypeIdentifier()]
+    [Guid("000208DA-0000-0000-C000-000000000046")]
+    public interface Workbook : _Workbook {
+    }
+    
+    [ComImport()]
+    [TypeIdentifier()]
     [Guid("000208D8-0000-0000-C000-000000000046")]
     public interface _Worksheet {
         
