@@ -59,6 +59,7 @@ namespace demo_viewDBBelsaVia
             this.toolStripButtonOpen.Name = "toolStripButtonOpen";
             this.toolStripButtonOpen.Size = new System.Drawing.Size(56, 22);
             this.toolStripButtonOpen.Text = "Open";
+            this.toolStripButtonOpen.Click += new System.EventHandler(this.toolStripButtonOpen_Click);
             // 
             // toolStripButtonCalendar
             // 
@@ -67,6 +68,7 @@ namespace demo_viewDBBelsaVia
             this.toolStripButtonCalendar.Name = "toolStripButtonCalendar";
             this.toolStripButtonCalendar.Size = new System.Drawing.Size(72, 22);
             this.toolStripButtonCalendar.Text = "Calendar";
+            this.toolStripButtonCalendar.Click += new System.EventHandler(this.toolStripButtonCalendar_Click);
             // 
             // toolStripButtonExport
             // 
