@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -35,6 +36,24 @@ namespace demo_viewDBBelsaVia.Tests
             Button(form, "Calendar").PerformClick();
         }
 
+        static string[] Export(Form form)
+        {
+            TextWriter console = Console.Out;
+            StringWriter report = new StringWriter();
+            Console.SetOut(report);
+            try
+            {
+                Button(form, "Export").PerformClick();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return report.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        static readonly string[] AllNumbers = { "00017", "00018", "00019", "00021", "00023", "00025", "A-1047" };
+
         [Fact]
         public void MainWindowHasItsFourToolbarImages()
         {
@@ -61,7 +80,7 @@ namespace demo_viewDBBelsaVia.Tests
             using (Form1 form = Shown())
             {
                 Button(form, "Open").PerformClick();
-                Assert.Equal(new[] { "00017", "00018", "00019", "00021", "00023", "00025", "A-1047" }, Numbers(form));
+                Assert.Equal(AllNumbers, Numbers(form));
                 Assert.Equal(new[] { "Date", "Number", "Customer", "Amount" },
                     Find<DataGridView>(form).Columns.Cast<DataGridViewColumn>().Select(column => column.HeaderText));
             }
@@ -74,6 +93,32 @@ namespace demo_viewDBBelsaVia.Tests
             {
                 SelectPeriod(form, new DateTime(2026, 1, 28), new DateTime(2026, 2, 26));
                 Assert.Equal(new[] { "00018", "00019", "00021", "00023" }, Numbers(form));
+            }
+        }
+    
+        [Fact]
+        public void ExportAfterOpenReportsEveryOrder()
+        {
+            using (Form1 form = Shown())
+            {
+                Button(form, "Open").PerformClick();
+                string[] report = Export(form);
+                Assert.Equal("All orders", report[0].TrimEnd('\t'));
+                Assert.Equal("Date\tNumber\tCustomer\tAmount", report[1]);
+                Assert.Equal("12.01.2026\t00017\tBelsavia Trade\t1250.50", report[2]);
+                Assert.Equal(AllNumbers, report.Skip(2).Select(line => line.Split('\t')[1]));
+            }
+        }
+
+        [Fact]
+        public void ExportAfterCalendarReportsOnlyThePeriod()
+        {
+            using (Form1 form = Shown())
+            {
+                SelectPeriod(form, new DateTime(2026, 1, 28), new DateTime(2026, 2, 26));
+                string[] report = Export(form);
+                Assert.Equal("Orders from 28.01.2026 to 26.02.2026", report[0].TrimEnd('\t'));
+                Assert.Equal(new[] { "00018", "00019", "00021", "00023" }, report.Skip(2).Select(line => line.Split('\t')[1]));
             }
         }
     }

@@ -411,6 +411,13 @@ namespace Microsoft.Office.Interop.Excel {
         }
     }
     
+    [ComImport()]
+    [TypeIdentifier()]
+    [CoClass(typeof(ApplicationClass))]
+    [Guid("000208D5-0000-0000-C000-000000000046")]
+    public interface Application : _Application {
+    }
+    
     /// <summary>
     /// Only the members used are declared. Because _Workbook is dispatch-bound by DispId, the gaps
     /// do not shift any other member.
