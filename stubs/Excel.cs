@@ -146,7 +146,8 @@ namespace Microsoft.Office.Interop.Excel {
                 return new RangeClass(sheet, row, column, row, column);
             }
             set {
-                sheet.Values[Tuple.Create(Row + Convert.ToInt32(RowIndex) - 1, Column + Convert.ToInt32(ColumnIndex) - 1)] = value;
+                RangeClass cell = (RangeClass)this[RowIndex, ColumnIndex];
+                sheet.Values[Tuple.Create(cell.Row, cell.Column)] = value;
             }
         }
         
