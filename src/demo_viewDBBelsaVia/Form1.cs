@@ -12,7 +12,7 @@ namespace demo_viewDBBelsaVia
 
         private const int xlCenter = -4108;
 
-        private string period;
+        private string reportTitle;
 
         public Form1()
         {
@@ -31,7 +31,7 @@ namespace demo_viewDBBelsaVia
             }
             dataGridView1.DataSource = orders;
             dataGridView1.Columns["Date"].DefaultCellStyle.Format = "dd.MM.yyyy";
-            period = title;
+            reportTitle = title;
         }
 
         private void toolStripButtonOpen_Click(object sender, EventArgs e)
@@ -65,10 +65,10 @@ namespace demo_viewDBBelsaVia
             title.Font.Bold = true;
             title.Font.Name = "Times New Roman";
             title.Font.Size = 14;
-            sheet.Cells[1, 1] = period;
+            sheet.Cells[1, 1] = reportTitle;
             sheet[sheet.Cells[2, 1], sheet.Cells[2, columns]].Font.Bold = true;
-            int number = dataGridView1.Columns["Number"].Index + 1;
-            sheet[sheet.Cells[3, number], sheet.Cells[rows + 2, number]].NumberFormat = "@";
+            int numberColumn = dataGridView1.Columns["Number"].Index + 1;
+            sheet[sheet.Cells[3, numberColumn], sheet.Cells[rows + 2, numberColumn]].NumberFormat = "@";
             for (int c = 0; c < columns; c++)
             {
                 sheet.Cells[2, c + 1] = dataGridView1.Columns[c].HeaderText;
